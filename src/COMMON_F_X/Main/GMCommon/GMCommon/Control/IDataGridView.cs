@@ -1,0 +1,9 @@
+namespace Lorvolin.GMProgrammer.GMCommon.Control
+{
+    using System.Windows.Forms;
+
+    public interface IDataGridView
+    {
+        System.Windows.Forms.DataGridView DataGridView { get; }
+    }
+}

@@ -1,0 +1,54 @@
+using System;
+using _3S.CoDeSys.Core.Commands;
+
+namespace Lorvolin.GMProgrammer.GMCommon
+{
+    public class CultureUtil
+    {
+        public static bool IsChinese(System.Globalization.CultureInfo ci)
+        {
+            if (ci.Name.StartsWith("zh"))
+            {
+                return true;
+            }
+            return false;
+        }
+
+        public static string IsJapanese(System.Globalization.CultureInfo ci)
+        {
+            if (ci.Name.StartsWith("ja"))
+            {
+                return "ja";
+            }
+            return string.Empty;
+        }
+        /// <summary>
+        /// Gets the name of the language.
+        /// </summary>
+        /// <param name="ci">The culture.</param>
+        /// <remarks>
+        /// When in search online help function,GM Programmer need to 
+        /// pass parameter to browser to control it display different language.
+        /// The default value is "en"
+        /// </remarks>
+        public static string GetLanguageName(System.Globalization.CultureInfo ci)
+        {
+            if(ci == null)
+                return "en";
+            string language = IsJapanese(ci);
+            if (language != string.Empty)
+            {
+                return language;
+            }
+            if (IsChinese(ci))
+            {
+                foreach(string ls in GMProgrammerDefine.ZHCHSLIST)
+                {
+                    if(ls.Equals(ci.Name))
+                        return "zh-CHS";
+                }
+            }
+            return "en";
+        }
+    }
+}
