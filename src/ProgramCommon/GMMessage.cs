@@ -1,14 +1,7 @@
 using System;
 using System.Drawing;
-using _3S.CoDeSys.Core;
 using _3S.CoDeSys.Core.Components;
-using _3S.CoDeSys.Core.Document;
-using _3S.CoDeSys.Core.Document.Presentation;
 using _3S.CoDeSys.Core.Messages;
-using _3S.CoDeSys.Core.Object;
-using _3S.CoDeSys.Core.Outlook;
-using _3S.CoDeSys.Core.Platform;
-using Lorvolin.GVLObject;
 
 namespace Lorvolin.GMProgrammer.GMCommon
 {
@@ -35,7 +28,7 @@ namespace Lorvolin.GMProgrammer.GMCommon
         }
         public Guid ObjectGuid
         {
-            get { return System.Guid.Empty ; }
+            get { return this.objectGuid ; }
         }
         public long Position
         {
@@ -47,7 +40,7 @@ namespace Lorvolin.GMProgrammer.GMCommon
         }
         public int ProjectHandle
         {
-            get { return -1; }
+            get { return this.projectHandle; }
         }
         public Severity Severity
         {

@@ -1,5 +1,4 @@
 using System;
-using _3S.CoDeSys.Core.Commands;
 
 namespace Lorvolin.GMProgrammer.GMCommon
 {

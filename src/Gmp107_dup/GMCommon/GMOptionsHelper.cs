@@ -5,10 +5,7 @@ namespace Lorvolin.GMProgrammer.GMCommon
     using _3S.CoDeSys.Core.Options;
     using System.Collections.Generic;
     using _3S.CoDeSys.Core;
-using _3S.CoDeSys.ApplicationObject;
-using _3S.CoDeSys.Core.Objects;
 using System.IO;
-    using _3S.CoDeSys.DeviceObject;
 using _3S.CoDeSys.Core.Components;
 
 

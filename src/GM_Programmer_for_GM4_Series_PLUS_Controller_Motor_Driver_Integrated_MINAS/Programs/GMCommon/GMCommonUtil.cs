@@ -686,9 +686,9 @@ namespace Lorvolin.GMProgrammer.GMCommon
 		/// テキストボックスの選択を全て解除にする
 		/// </summary>
 		/// <param name="parentControl"></param>
-		public static void UnSelectTextboxes(Control parentControl)
+		public static void UnSelectTextboxes(System.Windows.Forms.Control parentControl)
 		{
-			foreach (Control control in parentControl.Controls)
+			foreach (System.Windows.Forms.Control control in parentControl.Controls)
 			{
 				var textBox = control as TextBox;
 				if (textBox == null)

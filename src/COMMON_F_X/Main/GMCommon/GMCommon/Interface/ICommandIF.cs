@@ -1,21 +1,10 @@
 using System.Windows.Forms;
-using _3S.CoDeSys;
-using _3S.CoDeSys.Core;
-using _3S.CoDeSys.Core.Projects;
 using _3S.CoDeSys.Core.Commands;
 using _3S.CoDeSys.Core.Online;
-using _3S.CoDeSys.Core.Progress;
-using _3S.CoDeSys.DeviceObject;
-using _3S.CoDeSys.AutoDeclare;
 
 
-using _3S.CoDeSys.PlcLogicObject;
-using _3S.CoDeSys.ImplementationObject;
-using _3S.CoDeSys.ApplicationObject;
-using _3S.CoDeSys.POUObject;
 using System.CodeDom.Compiler;
 using System.CodeDom;
-using _3S.CoDeSys.Core.Application;
 
 namespace Lorvolin.GMProgrammer.GMCommonComponent
 {

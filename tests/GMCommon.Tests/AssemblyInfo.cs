@@ -1,0 +1,4 @@
+using Xunit;
+
+// The tests share the CODESYS stand-in's static state.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
