@@ -77,13 +77,11 @@ namespace _3S.CoDeSys.Core.Device
 
     public class RepositorySource : IRepositorySource
     {
-        public RepositorySource(string name, bool isInternal)
+        public RepositorySource(bool isInternal)
         {
-            Name = name;
             Internal = isInternal;
         }
 
-        public string Name { get; }
         public bool Internal { get; }
     }
 
@@ -104,7 +102,7 @@ namespace _3S.CoDeSys.Core.Device
     {
         private readonly List<DeviceDescription> devices = new List<DeviceDescription>();
 
-        public List<IRepositorySource> Sources { get; } = new List<IRepositorySource> { new RepositorySource("System", true) };
+        public List<IRepositorySource> Sources { get; } = new List<IRepositorySource> { new RepositorySource(true) };
 
         /// <summary>Host call: installs a device description.</summary>
         public void Install(DeviceDescription description)

@@ -1,6 +1,5 @@
 // Stand-in for CODESYS: the objects a GM project holds (Plc Logic, application, tasks, POUs, GVLs,
 // trace, library manager, implementations), plain classes with what GMCommon reads of them.
-using System;
 using System.Collections.Generic;
 using _3S.CoDeSys.Core.Components;
 using _3S.CoDeSys.Core.Objects;

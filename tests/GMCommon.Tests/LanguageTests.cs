@@ -1,4 +1,3 @@
-using System;
 using _3S.CoDeSys.Core;
 using _3S.CoDeSys.Core.Objects;
 using _3S.CoDeSys.Core.Options;

@@ -27,7 +27,7 @@ namespace Lorvolin.GMProgrammer.GMCommon.Tests
             Assert.Same(util, GMCommonUtil.GetLibManItem(project.Handle, "util, 3.5.15.0 (system)"));
             Assert.Null(GMCommonUtil.GetLibManItem(project.Handle, "Standard, 3.5.15.0 (System)"));
 
-            TestHost.Repository.Sources.Insert(0, new RepositorySource("Local", false));
+            TestHost.Repository.Sources.Insert(0, new RepositorySource(false));
             Assert.Same(TestHost.Repository.Sources[1], GMCommonUtil.GetRepositorySource());
 
             Assert.False(GMCommonUtil.CheckDeviceVersion());
