@@ -22,21 +22,22 @@ namespace Lorvolin.GMProgrammer.GMCommonExample
 {
     public static class Program
     {
+        private static readonly DeviceIdentification Controller = new DeviceIdentification(GMProgrammerDefine.SOFTMOTIONDEVICETYPE, GMProgrammerDefine.AGM1CSRX16T1ID, GMProgrammerDefine.AGM1CSRX16T1VERSION);
+        private static readonly DeviceIdentification Ethernet = new DeviceIdentification(GMProgrammerDefine.ETHERNETTYPE, GMProgrammerDefine.ETHERNETID, GMProgrammerDefine.ETHERNETVERSION);
+
         static Program()
         {
             // CODESYS's part: the installed device descriptions of the controller and of its Ethernet device
             var repository = (DeviceRepository)ComponentManager.Singleton.InstanceFactory.GetSystemInstance<IDeviceRepository>();
-            repository.Install(new DeviceDescription(new DeviceIdentification(GMProgrammerDefine.SOFTMOTIONDEVICETYPE, GMProgrammerDefine.AGM1CSRX16T1ID, GMProgrammerDefine.AGM1CSRX16T1VERSION)));
-            repository.Install(new DeviceDescription(
-                new DeviceIdentification(GMProgrammerDefine.ETHERNETTYPE, GMProgrammerDefine.ETHERNETID, GMProgrammerDefine.ETHERNETVERSION),
-                new Connector(GMProgrammerDefine.LANPOPRTMODULETYPE, new Dictionary<long, string>
-                {
-                    { GMProgrammerDefine.PARAMETERIPADDRESS, "[  0,  0,  0,  0]" },
-                    { GMProgrammerDefine.PARAMETERSUBNETMASK, "[  0,  0,  0,  0]" },
-                    { GMProgrammerDefine.PARAMETERGATEWAYADDRESS, "[  0,  0,  0,  0]" },
-                    { GMProgrammerDefine.PARAMETERNETWORKINTERFACENAMESTRING, "''" },
-                    { GMProgrammerDefine.PARAMETERNETWORKINTERFACENAMEWSTRING, "\"\"" },
-                })));
+            repository.Install(new DeviceDescription(Controller));
+            repository.Install(new DeviceDescription(Ethernet, new Connector(GMProgrammerDefine.LANPOPRTMODULETYPE, new Dictionary<long, string>
+            {
+                { GMProgrammerDefine.PARAMETERIPADDRESS, "[  0,  0,  0,  0]" },
+                { GMProgrammerDefine.PARAMETERSUBNETMASK, "[  0,  0,  0,  0]" },
+                { GMProgrammerDefine.PARAMETERGATEWAYADDRESS, "[  0,  0,  0,  0]" },
+                { GMProgrammerDefine.PARAMETERNETWORKINTERFACENAMESTRING, "''" },
+                { GMProgrammerDefine.PARAMETERNETWORKINTERFACENAMEWSTRING, "\"\"" },
+            })));
         }
 
         /// <param name="args">the IP address to give LANPort1</param>
@@ -64,16 +65,12 @@ namespace Lorvolin.GMProgrammer.GMCommonExample
         public static Project LayOutProject(string name)
         {
             Project project = SystemInstances.Engine.Projects.CreateProject(name);
-            GMCommonUtil.AddNewDevice(project.Handle, Guid.Empty,
-                new DeviceIdentification(GMProgrammerDefine.SOFTMOTIONDEVICETYPE, GMProgrammerDefine.AGM1CSRX16T1ID, GMProgrammerDefine.AGM1CSRX16T1VERSION),
-                GMProgrammerDefine.DEFAULTINSTANCENAMEDEVICE, out Guid device);
+            GMCommonUtil.AddNewDevice(project.Handle, Guid.Empty, Controller, GMProgrammerDefine.DEFAULTINSTANCENAMEDEVICE, out Guid device);
             Guid plcLogic = SystemInstances.ObjectMgr.AddObject(project.Handle, device, Guid.NewGuid(), new PlcLogicObject(), GMProgrammerDefine.DEFAULTINSTANCENAMEPLCLOGIC, -1);
             project.ActiveApplication = SystemInstances.ObjectMgr.AddObject(project.Handle, plcLogic, Guid.NewGuid(), new ApplicationObject(), GMProgrammerDefine.DEFAULTINSTANCENAMEAPPLICATION, -1);
             Guid taskConfig = SystemInstances.ObjectMgr.AddObject(project.Handle, project.ActiveApplication, Guid.NewGuid(), new TaskConfigObject(), GMProgrammerDefine.DEFAULTINSTANCENAMETASKCONFIGURATION, -1);
 
-            GMCommonUtil.AddNewDevice(project.Handle, device,
-                new DeviceIdentification(GMProgrammerDefine.ETHERNETTYPE, GMProgrammerDefine.ETHERNETID, GMProgrammerDefine.ETHERNETVERSION),
-                GMProgrammerDefine.DEFAULTINSTANCENAMELANPORT1, out _);
+            GMCommonUtil.AddNewDevice(project.Handle, device, Ethernet, GMProgrammerDefine.DEFAULTINSTANCENAMELANPORT1, out _);
             GMCommonUtil.SetEthernetParameter(project.Handle, device, GMProgrammerDefine.DEFAULTINSTANCENAMELANPORT1, GMProgrammerDefine.LANPORT1NETWORKINTERFACENAME,
                 GMProgrammerDefine.LANPORT1IPADDRESS, GMProgrammerDefine.LANPORT1SUBNETMASK, GMProgrammerDefine.LANPORT1GATEWAYADDRESS);
             GMCommonUtil.CreateFolder(project.Handle, taskConfig, GMProgrammerDefine.DEFAULTINSTANCENAMEMOTION, out Guid motion);
