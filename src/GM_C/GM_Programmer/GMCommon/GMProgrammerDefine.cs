@@ -1170,7 +1170,7 @@ namespace Lorvolin.GMProgrammer.GMCommon
         /// <summary>
         /// タスク編集用大アイコンのパス
         /// </summary>
-        public const string TASKEDITORLARGEICONPATH = "_3S.CoDeSys.TaskEditor.Resources.TaskEditorLargeIcon.ico\u200E";
+        public const string TASKEDITORLARGEICONPATH = @"_3S.CoDeSys.TaskEditor.Resources.TaskEditorLargeIcon.ico";
 
         /// <summary>
         /// GM Programmerタスク編集アイコン(空欄)
