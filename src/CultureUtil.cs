@@ -6,7 +6,7 @@ namespace Lorvolin.GMProgrammer.GMCommon
     {
         public static bool IsChinese(System.Globalization.CultureInfo ci)
         {
-            if (ci.Name.StartsWith("zh"))
+            if (ci.Name.StartsWith(GMProgrammerDefine.LANGUAGEZH))
             {
                 return true;
             }
@@ -15,9 +15,9 @@ namespace Lorvolin.GMProgrammer.GMCommon
 
         public static string IsJapanese(System.Globalization.CultureInfo ci)
         {
-            if (ci.Name.StartsWith("ja"))
+            if (ci.Name.StartsWith(GMProgrammerDefine.LANGUAGEJA))
             {
-                return "ja";
+                return GMProgrammerDefine.LANGUAGEJA;
             }
             return string.Empty;
         }
@@ -33,7 +33,7 @@ namespace Lorvolin.GMProgrammer.GMCommon
         public static string GetLanguageName(System.Globalization.CultureInfo ci)
         {
             if(ci == null)
-                return "en";
+                return GMProgrammerDefine.LANGUAGEEN;
             string language = IsJapanese(ci);
             if (language != string.Empty)
             {
@@ -44,10 +44,10 @@ namespace Lorvolin.GMProgrammer.GMCommon
                 foreach(string ls in GMProgrammerDefine.ZHCHSLIST)
                 {
                     if(ls.Equals(ci.Name))
-                        return "zh-CHS";
+                        return GMProgrammerDefine.LANGUAGEZHCHS;
                 }
             }
-            return "en";
+            return GMProgrammerDefine.LANGUAGEEN;
         }
     }
 }

@@ -4,12 +4,12 @@ using _3S.CoDeSys.Core.Commands;
 
 namespace Lorvolin.GMProgrammer.GMCommon
 {
-    [TypeGuid("{A216B0DF-3016-49A1-9643-5450AB515848}")]
+    [TypeGuid(GMProgrammerGuidDefine.GUIDKEYGMCATEGORY)]
     public class GMCommadCategory : ICommandCategory
     {
         #region ICommandCategory Members
 
-        public static readonly Guid GUID = new Guid("{A216B0DF-3016-49A1-9643-5450AB515848}");
+        public static readonly Guid GUID = GMProgrammerGuidDefine.GMCATEGORY;
 
         public string Text
         {

@@ -49,11 +49,11 @@ namespace Lorvolin.GMProgrammer.GMCommon
 				IObject obj = factory.Create(deviceId.Type.ToString(), deviceId.Id, deviceId.Version);
 
 				// ダウンロード時のwarningを避けるため、DeviceTypeの設定をする
-				if ("16A9 0002".Equals(deviceId.Id, StringComparison.OrdinalIgnoreCase))
+				if (GMProgrammerDefine.AGM1CSEC16TPID.Equals(deviceId.Id, StringComparison.OrdinalIgnoreCase))
 				{
 					GMObjectsHelper.DeviceType = SpecifiedDeviceType.ECAT;
 				}
-				else if ("16A9 0001".Equals(deviceId.Id, StringComparison.OrdinalIgnoreCase))
+				else if (GMProgrammerDefine.AGM1CSRX16T1ID.Equals(deviceId.Id, StringComparison.OrdinalIgnoreCase))
 				{
 					GMObjectsHelper.DeviceType = SpecifiedDeviceType.RTEX;
 				}
@@ -86,7 +86,7 @@ namespace Lorvolin.GMProgrammer.GMCommon
 			{
 				var factory = ComponentManager.Singleton.CreateInstance<IGVLObject>(GMProgrammerGuidDefine.GUIDGVLOBJECT);
 				if (factory.Interface is ITextVarDeclObject) {
-                    ((ITextVarDeclObject) factory.Interface).TextDocument.Text = "VAR_GLOBAL\nEND_VAR;";
+                    ((ITextVarDeclObject) factory.Interface).TextDocument.Text = GMProgrammerDefine.STGVLDECLARATIONFORMAT;
                 }
 
                 objectGuid = SystemInstances.ObjectMgr.AddObject(project.Handle, project.ActiveApplication, Guid.NewGuid(), factory, strGVLName, -1);
@@ -114,7 +114,7 @@ namespace Lorvolin.GMProgrammer.GMCommon
 			{
 				var factory = ComponentManager.Singleton.CreateInstance<IPOUObject>(GMProgrammerGuidDefine.GUIDPOUOBJECT);
 				if (factory.Interface is ITextVarDeclObject) {
-                    ((ITextVarDeclObject) factory.Interface).TextDocument.Text = string.Format("PROGRAM {0}\nVAR\nEND_VAR", prgName);
+                    ((ITextVarDeclObject) factory.Interface).TextDocument.Text = string.Format(GMProgrammerDefine.STPROGRAMDECLARATIONFORMAT, prgName);
                 }
 
                 factory.Implementation = implementation;
@@ -179,13 +179,13 @@ namespace Lorvolin.GMProgrammer.GMCommon
 				switch (taskDefault)
 				{
 					case GMProgrammerDefine.TaskDefault.Motion_RTEX:
-						CreateTask(projectHandle, taskConfigObjectGuid, 3, KindOfTask.Interrupt, string.Empty, string.Empty, "Cyclic_Interrupt", new string[] { "MC_PRG" }, "MotionTask", out objectGuid);
+						CreateTask(projectHandle, taskConfigObjectGuid, GMProgrammerDefine.MOTIONTASKPRIORITY, KindOfTask.Interrupt, string.Empty, string.Empty, GMProgrammerDefine.DEFAULTMOTIONTASKEXTERNALEVENT, new string[] { GMProgrammerDefine.DEFAULTINSTANCENAMEPOU }, GMProgrammerDefine.DEFAULTINSTANCENAMEMOTIONTASK, out objectGuid);
 						break;
 					case GMProgrammerDefine.TaskDefault.Motion_ECAT:
-						CreateTask(projectHandle, taskConfigObjectGuid, 3, KindOfTask.Cyclic, "t#1ms", "ms", string.Empty, new string[] { "MC_PRG" }, "MotionTask", out objectGuid);
+						CreateTask(projectHandle, taskConfigObjectGuid, GMProgrammerDefine.MOTIONTASKPRIORITY, KindOfTask.Cyclic, "t#1ms", GMProgrammerDefine.MILLISECOND, string.Empty, new string[] { GMProgrammerDefine.DEFAULTINSTANCENAMEPOU }, GMProgrammerDefine.DEFAULTINSTANCENAMEMOTIONTASK, out objectGuid);
 						break;
 					case GMProgrammerDefine.TaskDefault.User:
-						CreateTask(projectHandle, taskConfigObjectGuid, 7, KindOfTask.Cyclic, "4000", "µs", string.Empty, new string[] { }, "UserTask01", out objectGuid);
+						CreateTask(projectHandle, taskConfigObjectGuid, GMProgrammerDefine.USERTASKMINPRIORITY, KindOfTask.Cyclic, GMProgrammerDefine.DEFAULTCYCLICINTERVAL, GMProgrammerDefine.MICROSECOND, string.Empty, new string[] { }, GMProgrammerDefine.DEFAULTINSTANCENAMEUSERTASK, out objectGuid);
 						break;
 					default:
 						objectGuid = Guid.Empty;
@@ -253,9 +253,9 @@ namespace Lorvolin.GMProgrammer.GMCommon
 
 				IDeviceObject modified = (IDeviceObject)metaObj.Object;
 
-				if (modified.DeviceIdentification.Id != "0000 0002" ||
-					modified.DeviceIdentification.Type != 110 ||
-					modified.DeviceIdentification.Version != "3.5.15.0")
+				if (modified.DeviceIdentification.Id != GMProgrammerDefine.ETHERNETID ||
+					modified.DeviceIdentification.Type != GMProgrammerDefine.ETHERNETTYPE ||
+					modified.DeviceIdentification.Version != GMProgrammerDefine.ETHERNETVERSION)
 				{
 					continue;
 				}
@@ -268,28 +268,28 @@ namespace Lorvolin.GMProgrammer.GMCommon
 					metaObjModified = SystemInstances.ObjectMgr.GetObjectToModify(projectHandle, objGuid);
 					foreach (IConnector10 connector in ((IDeviceObject)metaObjModified.Object).Connectors)
 					{
-						if (connector.HostParameterSet.Contains(0L))
+						if (connector.HostParameterSet.Contains(GMProgrammerDefine.PARAMETERIPADDRESS))
 						{
-							connector.HostParameterSet.GetParameter(0L).Value
+							connector.HostParameterSet.GetParameter(GMProgrammerDefine.PARAMETERIPADDRESS).Value
 								= IPAddresByteToStringFormat(iPAddress.GetAddressBytes());
 						}
-						if (connector.HostParameterSet.Contains(1L))
+						if (connector.HostParameterSet.Contains(GMProgrammerDefine.PARAMETERSUBNETMASK))
 						{
-							connector.HostParameterSet.GetParameter(1L).Value
+							connector.HostParameterSet.GetParameter(GMProgrammerDefine.PARAMETERSUBNETMASK).Value
 								= IPAddresByteToStringFormat(subnetMask.GetAddressBytes());
 						}
-						if (connector.HostParameterSet.Contains(2L))
+						if (connector.HostParameterSet.Contains(GMProgrammerDefine.PARAMETERGATEWAYADDRESS))
 						{
-							connector.HostParameterSet.GetParameter(2L).Value
+							connector.HostParameterSet.GetParameter(GMProgrammerDefine.PARAMETERGATEWAYADDRESS).Value
 								= IPAddresByteToStringFormat(gateWayAddress.GetAddressBytes());
 						}
-						if (connector.HostParameterSet.Contains(10L))
+						if (connector.HostParameterSet.Contains(GMProgrammerDefine.PARAMETERNETWORKINTERFACENAMESTRING))
 						{
-							connector.HostParameterSet.GetParameter(10L).Value = string.Format("'{0}'", interfaceName);
+							connector.HostParameterSet.GetParameter(GMProgrammerDefine.PARAMETERNETWORKINTERFACENAMESTRING).Value = string.Format("'{0}'", interfaceName);
 						}
-						if (connector.HostParameterSet.Contains(12L))
+						if (connector.HostParameterSet.Contains(GMProgrammerDefine.PARAMETERNETWORKINTERFACENAMEWSTRING))
 						{
-							connector.HostParameterSet.GetParameter(12L).Value = string.Format("\"{0}\"", interfaceName);
+							connector.HostParameterSet.GetParameter(GMProgrammerDefine.PARAMETERNETWORKINTERFACENAMEWSTRING).Value = string.Format("\"{0}\"", interfaceName);
 						}
 					}
 				}
@@ -331,7 +331,7 @@ namespace Lorvolin.GMProgrammer.GMCommon
 					return;
 				}
 
-				IParameter ipAddress = GetParameter(lanPortMetaObject, 111, parametarID);
+				IParameter ipAddress = GetParameter(lanPortMetaObject, GMProgrammerDefine.LANPOPRTMODULETYPE, parametarID);
 				if (ipAddress == null) {
                     return;
                 }
@@ -347,7 +347,7 @@ namespace Lorvolin.GMProgrammer.GMCommon
 				//init時testBoxに表示されたIPアドレスは保存しない．
 				//settingIpAddressはIsToModify状態でいる必要がある．
 				lanPortMetaObject = SystemInstances.ObjectMgr.GetObjectToModify(lanPortMetaObject);
-				ipAddress = GetParameter(lanPortMetaObject, 111, parametarID);
+				ipAddress = GetParameter(lanPortMetaObject, GMProgrammerDefine.LANPOPRTMODULETYPE, parametarID);
 
 				//特定のtestBoxの値を保存できなかった場合，通信ポート設定が未設定となる．
 				if (ipAddress != null) {
@@ -494,11 +494,11 @@ namespace Lorvolin.GMProgrammer.GMCommon
 				if (typeof(IDeviceObject).IsAssignableFrom(meta.Object.GetType()))
 				{
 					// 以下の条件の場合はリネーム不可
-					var target1 = new GMObjectsHelper.DeviceIdentification(120, "0000 1016", "3.5.15.20", null);
-					var target2 = new GMObjectsHelper.DeviceIdentification(120, "16A9 1016", "3.5.15.20", null);
-					var target3 = new GMObjectsHelper.DeviceIdentification(100, "0000 100B", "3.5.15.20", null);
-					var target4 = new GMObjectsHelper.DeviceIdentification(100, "16A9 100B", "3.5.15.20", null);
-					var target5 = new GMObjectsHelper.DeviceIdentification(88, "0000 0003", "3.5.15.0", null);
+					var target1 = new GMObjectsHelper.DeviceIdentification(GMProgrammerDefine.ETHERNETIPADAPTERTYPE, GMProgrammerDefine.RTEXETHERNETIPADAPTERID, GMProgrammerDefine.ETHERNETIPADAPTERVERSION, null);
+					var target2 = new GMObjectsHelper.DeviceIdentification(GMProgrammerDefine.ETHERNETIPADAPTERTYPE, GMProgrammerDefine.ECATETHERNETIPADAPTERID, GMProgrammerDefine.ETHERNETIPADAPTERVERSION, null);
+					var target3 = new GMObjectsHelper.DeviceIdentification(GMProgrammerDefine.ETHERNETIPSCANNERTYPE, GMProgrammerDefine.RTEXETHERNETIPSCANNERID, GMProgrammerDefine.ETHERNETIPSCANNERVERSION, null);
+					var target4 = new GMObjectsHelper.DeviceIdentification(GMProgrammerDefine.ETHERNETIPSCANNERTYPE, GMProgrammerDefine.ECATETHERNETIPSCANNERID, GMProgrammerDefine.ETHERNETIPSCANNERVERSION, null);
+					var target5 = new GMObjectsHelper.DeviceIdentification(GMProgrammerDefine.MODBUSTCPMASTERTYPE, GMProgrammerDefine.MODBUSTCPMASTERID, GMProgrammerDefine.MODBUSTCPMASTERVERSION, null);
 
 					if (GMObjectsHelper.CheckDeviceIdentification(meta, target1) ||
 						GMObjectsHelper.CheckDeviceIdentification(meta, target2) ||
@@ -580,16 +580,16 @@ namespace Lorvolin.GMProgrammer.GMCommon
 
 			string tmp = iecTime.Trim().ToLower();
 
-			if (tmp.EndsWith("ms"))
+			if (tmp.EndsWith(GMProgrammerDefine.MILLISECOND))
 			{
-				unit = "ms";
+				unit = GMProgrammerDefine.MILLISECOND;
 			}
 			else
 			{
-				unit = "µs";
+				unit = GMProgrammerDefine.MICROSECOND;
 			}
 
-			time = tmp.Replace("t#", string.Empty).Replace(unit, string.Empty);
+			time = tmp.Replace(GMProgrammerDefine.TIMEFORMAT, string.Empty).Replace(unit, string.Empty);
 
 			return true;
 		}
@@ -609,20 +609,20 @@ namespace Lorvolin.GMProgrammer.GMCommon
 				return iecTime;
 			}
 
-			if (unit.Equals("µs"))
+			if (unit.Equals(GMProgrammerDefine.MICROSECOND))
 			{
-				iecTime = time.Replace("µs", string.Empty);
+				iecTime = time.Replace(GMProgrammerDefine.MICROSECOND, string.Empty);
 			}
 
-			if (unit.Equals("ms"))
+			if (unit.Equals(GMProgrammerDefine.MILLISECOND))
 			{
-				if (time.EndsWith("ms"))
+				if (time.EndsWith(GMProgrammerDefine.MILLISECOND))
 				{
-					iecTime = "t#".ToUpper() + time;
+					iecTime = GMProgrammerDefine.TIMEFORMAT.ToUpper() + time;
 				}
 				else
 				{
-					iecTime = "t#".ToUpper() + time + "ms";
+					iecTime = GMProgrammerDefine.TIMEFORMAT.ToUpper() + time + GMProgrammerDefine.MILLISECOND;
 				}
 			}
 			return iecTime;

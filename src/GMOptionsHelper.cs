@@ -66,11 +66,11 @@ using _3S.CoDeSys.Core.Components;
         {
             get
             {
-                return (bool)FunctionGuidanceOptionKey["FBDialogOperand"];
+                return (bool)FunctionGuidanceOptionKey[GMOptionsHelper.OPRANDOPENED];
             }
             set
             {
-                FunctionGuidanceOptionKey["FBDialogOperand"] = value;
+                FunctionGuidanceOptionKey[GMOptionsHelper.OPRANDOPENED] = value;
             }
         }
 
@@ -219,15 +219,15 @@ using _3S.CoDeSys.Core.Components;
                 }
                 else
                 {
-                    return 4;
+                    return (int)GMProgrammerDefine.SourceDownloadTiming.OnlyOnDemand;
                 }
             }
             set
             {
                 ProjectOptionKey[GMOptionsHelper.SOURCEDOWNLOADTIMING2] = value;
-                if (value > 4)
+                if (value > (int)GMProgrammerDefine.SourceDownloadTiming.OnlyOnDemand)
                 {
-                    ProjectOptionKey[GMOptionsHelper.SOURCEDOWNLOADTIMING] = 2;
+                    ProjectOptionKey[GMOptionsHelper.SOURCEDOWNLOADTIMING] = (int)GMProgrammerDefine.SourceDownloadTiming.PromptAtDownload;
                 }
                 else
                 {
@@ -258,7 +258,7 @@ using _3S.CoDeSys.Core.Components;
             {
                 return !CheckUpdateOnloadOptionKey.HasValue(GMOptionsHelper.LASTCHECKEDPROFILENAME, typeof(string)) ||
                        (string)CheckUpdateOnloadOptionKey[GMOptionsHelper.LASTCHECKEDPROFILENAME] == string.Empty ||
-                       (string)CheckUpdateOnloadOptionKey[GMOptionsHelper.LASTCHECKEDPROFILENAME] != "GM Programmer V1.3";
+                       (string)CheckUpdateOnloadOptionKey[GMOptionsHelper.LASTCHECKEDPROFILENAME] != GMProgrammerDefine.PROFILENAMEGM;
             }
             set
             {
@@ -268,7 +268,7 @@ using _3S.CoDeSys.Core.Components;
                 }
                 else
                 {
-                    CheckUpdateOnloadOptionKey[GMOptionsHelper.LASTCHECKEDPROFILENAME] = "GM Programmer V1.3";
+                    CheckUpdateOnloadOptionKey[GMOptionsHelper.LASTCHECKEDPROFILENAME] = GMProgrammerDefine.PROFILENAMEGM;
                 }
             }
         }

@@ -1867,15 +1867,15 @@ namespace Lorvolin.GMProgrammer.GMCommon
         /// </summary>
         public static readonly Dictionary<Tuple<int, string>, string> SLOTDEVICENAMEDICTIONARY = new Dictionary<Tuple<int, string>, string>()
         {
-            { Tuple.Create(0x9C40, "16A9 0200"), "64IN" },           // 拡張I/OユニットRTEX制御モジュール・IN
-            { Tuple.Create(0x9C40, "16A9 0202"), "64OUT" },          // 拡張I/OユニットRTEX制御モジュール・OUT
-            { Tuple.Create(0x9C40, "16A9 0206"), "32IN_32OUT" },     // 拡張I/OユニットRTEX制御モジュール・2
-            { Tuple.Create(0x9C40, "16A9 0400"), "Analog_8IN" },     // 8ch高速分解能アナログ入力用高機能ユニット
-            { Tuple.Create(0x9C40, "16A9 0500"), "Analog_4OUT" },    // 4ch高速分解能アナログ出力用高機能ユニット
-            { Tuple.Create(0x9C40, "16A9 0601"), "Pulse_4Axes" },    // 4軸パルス列出力用高機能ユニット
-            { Tuple.Create(0x9C40, "16A9 0600"), "Pulse_4Axes" },    // 4軸パルス列出力用高機能ユニット(高同期周期対応)
-            { Tuple.Create(0x9C40, "16A9 0207"), "32IN_32OUT" },     // 高機能ユニット(パラレルポート組込型)(入力32点/出力32点)
-            { Tuple.Create(0x9C40, "16A9 0203"), "64OUT" }           // 拡張I/OユニットEtherCAT制御モジュール
+            { Tuple.Create(UNITDEVICETYPE, AGM1X64D2ID), "64IN" },             // 拡張I/OユニットRTEX制御モジュール・IN
+            { Tuple.Create(UNITDEVICETYPE, AGM1Y64TID), "64OUT" },             // 拡張I/OユニットRTEX制御モジュール・OUT
+            { Tuple.Create(UNITDEVICETYPE, AGM1XY64D2TID), "32IN_32OUT" },     // 拡張I/OユニットRTEX制御モジュール・2
+            { Tuple.Create(UNITDEVICETYPE, AGM1AD8ID), "Analog_8IN" },         // 8ch高速分解能アナログ入力用高機能ユニット
+            { Tuple.Create(UNITDEVICETYPE, AGM1DA4ID), "Analog_4OUT" },        // 4ch高速分解能アナログ出力用高機能ユニット
+            { Tuple.Create(UNITDEVICETYPE, AGM1PG04LID), "Pulse_4Axes" },      // 4軸パルス列出力用高機能ユニット
+            { Tuple.Create(UNITDEVICETYPE, AGM1PG04TID), "Pulse_4Axes" },      // 4軸パルス列出力用高機能ユニット(高同期周期対応)
+            { Tuple.Create(UNITDEVICETYPE, AGM1XY64D2PID), "32IN_32OUT" },     // 高機能ユニット(パラレルポート組込型)(入力32点/出力32点)
+            { Tuple.Create(UNITDEVICETYPE, AGM1Y64PID), "64OUT" }              // 拡張I/OユニットEtherCAT制御モジュール
         }; 
 
         /// <summary>
@@ -1883,10 +1883,10 @@ namespace Lorvolin.GMProgrammer.GMCommon
         /// </summary>
         public static readonly Dictionary<Tuple<int, string>, uint> SLOTDEVICEPARAMETERIDDICTIONARY = new Dictionary<Tuple<int, string>, uint>()
         {
-            { Tuple.Create(0x9C40, "16A9 0400"), 2200007001u }, // 8ch高速分解能アナログ入力用高機能ユニット
-            { Tuple.Create(0x9C40, "16A9 0500"), 2200008001u }, // 4ch高速分解能アナログ出力用高機能ユニット
-            { Tuple.Create(0x9C40, "16A9 0601"), 2200010001u }, // 4軸パルス列出力用高機能ユニット
-            { Tuple.Create(0x9C40, "16A9 0600"), 2200010001u }  // 4軸パルス列出力用高機能ユニット(高同期周期対応)
+            { Tuple.Create(UNITDEVICETYPE, AGM1AD8ID), 2200007001u },   // 8ch高速分解能アナログ入力用高機能ユニット
+            { Tuple.Create(UNITDEVICETYPE, AGM1DA4ID), 2200008001u },   // 4ch高速分解能アナログ出力用高機能ユニット
+            { Tuple.Create(UNITDEVICETYPE, AGM1PG04LID), 2200010001u }, // 4軸パルス列出力用高機能ユニット
+            { Tuple.Create(UNITDEVICETYPE, AGM1PG04TID), 2200010001u }  // 4軸パルス列出力用高機能ユニット(高同期周期対応)
         };
 
         /// <summary>
@@ -1894,10 +1894,10 @@ namespace Lorvolin.GMProgrammer.GMCommon
         /// </summary>
         public static readonly Dictionary<Tuple<int, string>, int> SLOTDEVICEMODULETYPEDICTIONARY = new Dictionary<Tuple<int, string>, int>() 
         {
-            { Tuple.Create(0x9C40, "16A9 0400"), 50025 }, // 8ch高速分解能アナログ入力用高機能ユニット
-            { Tuple.Create(0x9C40, "16A9 0500"), 50026 }, // 4ch高速分解能アナログ出力用高機能ユニット
-            { Tuple.Create(0x9C40, "16A9 0601"), 50029 }, // 4軸パルス列出力用高機能ユニット
-            { Tuple.Create(0x9C40, "16A9 0600"), 50029 }  // 4軸パルス列出力用高機能ユニット(高同期周期対応)
+            { Tuple.Create(UNITDEVICETYPE, AGM1AD8ID), 50025 },   // 8ch高速分解能アナログ入力用高機能ユニット
+            { Tuple.Create(UNITDEVICETYPE, AGM1DA4ID), 50026 },   // 4ch高速分解能アナログ出力用高機能ユニット
+            { Tuple.Create(UNITDEVICETYPE, AGM1PG04LID), 50029 }, // 4軸パルス列出力用高機能ユニット
+            { Tuple.Create(UNITDEVICETYPE, AGM1PG04TID), 50029 }  // 4軸パルス列出力用高機能ユニット(高同期周期対応)
         };
 
         #region ネットワーク通信情報(初期値)

@@ -131,7 +131,7 @@ namespace Lorvolin.GMProgrammer.GMCommon
         {
             if (GMObjectsHelper.CheckDefaultObject(node?.Parent?.GetObjectToRead(), SpecifiedObject.TaskConfig))
             {
-                if (node.GetMetaObjectStub().Name == "1_Motion" || node.GetMetaObjectStub().Name == "2_User" || node.GetMetaObjectStub().Name == "3_System")
+                if (node.GetMetaObjectStub().Name == GMProgrammerDefine.DEFAULTINSTANCENAMEMOTION || node.GetMetaObjectStub().Name == GMProgrammerDefine.DEFAULTINSTANCENAMEUSER || node.GetMetaObjectStub().Name == GMProgrammerDefine.DEFAULTINSTANCENAMESYSTEM)
                 {
                     return true;
                 }
