@@ -337,7 +337,7 @@ namespace Lorvolin.GMProgrammer.GMCommon
                 }
 
                 IPAddress.TryParse(
-					((IParameter)ipAddress).Value.Trim('[', ']').Replace(",", ".").Replace(" ", string.Empty), out IPAddress beforeIpAddress);
+					ipAddress.Value.Trim('[', ']').Replace(",", ".").Replace(" ", string.Empty), out IPAddress beforeIpAddress);
 
 				if ((beforeIpAddress == null) || beforeIpAddress.Equals(settingIpAddress))
 				{
@@ -351,7 +351,7 @@ namespace Lorvolin.GMProgrammer.GMCommon
 
 				//特定のtestBoxの値を保存できなかった場合，通信ポート設定が未設定となる．
 				if (ipAddress != null) {
-                    ((IParameter)ipAddress).Value = IPAddresByteToStringFormat(settingIpAddress.GetAddressBytes());
+                    ipAddress.Value = IPAddresByteToStringFormat(settingIpAddress.GetAddressBytes());
                 }
             }
 			catch
@@ -1043,8 +1043,7 @@ namespace Lorvolin.GMProgrammer.GMCommon
 			{
 				var metaObj = SystemInstances.ObjectMgr.GetObjectToRead(projectHandle, guids);
 				IDeviceObject15 device15 = metaObj?.Object as IDeviceObject15;
-				IDeviceObject targetDeviceObject = device15;
-				if (device15 != null && listDeviceIds.Contains(((IDeviceObject)targetDeviceObject).DeviceIdentification))
+				if (device15 != null && listDeviceIds.Contains(device15.DeviceIdentification))
 				{
 					unInstallTarget.Add(metaObj.ObjectGuid);
 				}
@@ -1129,7 +1128,7 @@ namespace Lorvolin.GMProgrammer.GMCommon
 			{
 				for (int i = 0; i < libManItems.Length; i++)
 				{
-					if (libManItems[i] is IPlaceholderLibManItem && ((IPlaceholderLibManItem)libManItems[i])?.EffectiveResolution != null && ((IPlaceholderLibManItem)libManItems[i]).EffectiveResolution.DisplayName.Equals(libraryName, StringComparison.OrdinalIgnoreCase))
+					if (libManItems[i] is IPlaceholderLibManItem placeholder && placeholder.EffectiveResolution != null && placeholder.EffectiveResolution.DisplayName.Equals(libraryName, StringComparison.OrdinalIgnoreCase))
 					{
 						return i;
 					}
