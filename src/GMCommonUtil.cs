@@ -198,7 +198,7 @@ namespace Lorvolin.GMProgrammer.GMCommon
 				return false;
 			}
 
-			return true;
+			return objectGuid != Guid.Empty;
 		}
 
 		/// <summary>

@@ -34,7 +34,7 @@ using _3S.CoDeSys.Core.Components;
         static readonly string APPENDDEVICEDIALOGSIZE = "AppendDeviceDialogSize";
         static readonly string APPENDDEVICEPANELSIZE = "AppendDeviceDialogPanelSize";
         static readonly string APPENDDEVICELOCATION = "AppendDeviceDialogLocation";
-        static readonly string VERSIONUPPATH = System.IO.Path.Combine(ComponentManager.Singleton.RootFolder.Replace("\\GMP",string.Empty), "Verup");
+        static readonly string VERSIONUPPATH = "VersionUpPath";
 
         private static int fbDialogFunctionBlockHeight;
 

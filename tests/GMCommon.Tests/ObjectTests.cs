@@ -73,6 +73,9 @@ namespace Lorvolin.GMProgrammer.GMCommon.Tests
 
             Assert.False(GMCommonUtil.CreateDefaultTask(project.Handle, motion, GMProgrammerDefine.TaskDefault.System, out Guid system));
             Assert.Equal(Guid.Empty, system);
+
+            Assert.False(GMCommonUtil.CreateDefaultTask(project.Handle, Guid.NewGuid(), GMProgrammerDefine.TaskDefault.User, out Guid nowhere));
+            Assert.Equal(Guid.Empty, nowhere);
         }
 
         [Fact]

@@ -21,6 +21,9 @@ namespace Lorvolin.GMProgrammer.GMCommon.Tests
 
             GMOptionsHelper.SourceDownloadTiming = 3;
             Assert.Equal(3, GMOptionsHelper.SourceDownloadTiming);
+
+            SystemInstances.OptionStorage.GetRootKey(OptionRoot.UserOptions).CreateSubKey("{166D8CDA-C9EA-458C-B462-CF676C0C4F28}")["VersionUpPath"] = "Verup saved by an earlier start";
+            Assert.Equal("Verup saved by an earlier start", GMOptionsHelper.VersionUpPath);
         }
 
         [Fact]
